@@ -2,16 +2,12 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
     
     
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="COWSWebServiceMethodsSoapPort", Namespace="http://lanvetec.com/COWSWebservice/wsdl/")]
     public partial class COWSWebServiceMethodsSoapPort : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         private void OnGetINVUserSettingsOperationCompleted(object arg) {
-            if ((this.GetINVUserSettingsCompleted != null)) {
+            if ((this.v != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetINVUserSettingsCompleted(this, new GetINVUserSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.v(this, new GetINVUserSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -55,9 +51,9 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
 
         private void OnCheckLocationGroupSecurityForELNSSOOperationCompleted(object arg) {
-            if ((this.CheckLocationGroupSecurityForELNSSOCompleted != null)) {
+            if ((this.w != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CheckLocationGroupSecurityForELNSSOCompleted(this, new CheckLocationGroupSecurityForELNSSOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.w(this, new CheckLocationGroupSecurityForELNSSOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -104,9 +100,9 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
 
         private void OnCheckLocationGroupSecurityForELNOperationCompleted(object arg) {
-            if ((this.CheckLocationGroupSecurityForELNCompleted != null)) {
+            if ((this.x != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CheckLocationGroupSecurityForELNCompleted(this, new CheckLocationGroupSecurityForELNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.x(this, new CheckLocationGroupSecurityForELNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -150,9 +146,9 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
 
         private void OnCheckContainerGroupSecurityForELNSSOOperationCompleted(object arg) {
-            if ((this.CheckContainerGroupSecurityForELNSSOCompleted != null)) {
+            if ((this.y != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CheckContainerGroupSecurityForELNSSOCompleted(this, new CheckContainerGroupSecurityForELNSSOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.y(this, new CheckContainerGroupSecurityForELNSSOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -199,9 +195,9 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
 
         private void OnCheckContainerGroupSecurityForELNOperationCompleted(object arg) {
-            if ((this.CheckContainerGroupSecurityForELNCompleted != null)) {
+            if ((this.z != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CheckContainerGroupSecurityForELNCompleted(this, new CheckContainerGroupSecurityForELNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.z(this, new CheckContainerGroupSecurityForELNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -242,9 +238,9 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
 
         private void OnGetInvLocationsSSOOperationCompleted(object arg) {
-            if ((this.GetInvLocationsSSOCompleted != null)) {
+            if ((this.aa != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetInvLocationsSSOCompleted(this, new GetInvLocationsSSOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aa(this, new GetInvLocationsSSOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -288,9 +284,9 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
 
         private void OnGetInvLocationsOperationCompleted(object arg) {
-            if ((this.GetInvLocationsCompleted != null)) {
+            if ((this.ab != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetInvLocationsCompleted(this, new GetInvLocationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ab(this, new GetInvLocationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -331,9 +327,9 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
 
         private void OnFetchSubstanceHazardsOperationCompleted(object arg) {
-            if ((this.FetchSubstanceHazardsCompleted != null)) {
+            if ((this.ac != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FetchSubstanceHazardsCompleted(this, new FetchSubstanceHazardsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ac(this, new FetchSubstanceHazardsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -374,9 +370,9 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
 
         private void OnFetchContainerRemainingQuantityOperationCompleted(object arg) {
-            if ((this.FetchContainerRemainingQuantityCompleted != null)) {
+            if ((this.ad != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FetchContainerRemainingQuantityCompleted(this, new FetchContainerRemainingQuantityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ad(this, new FetchContainerRemainingQuantityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -420,9 +416,9 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
 
         private void OnUpdateContainerQuantityWithoutUnitSSOOperationCompleted(object arg) {
-            if ((this.UpdateContainerQuantityWithoutUnitSSOCompleted != null)) {
+            if ((this.ae != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateContainerQuantityWithoutUnitSSOCompleted(this, new UpdateContainerQuantityWithoutUnitSSOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ae(this, new UpdateContainerQuantityWithoutUnitSSOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -469,9 +465,9 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
 
         private void OnUpdateContainerQuantityWithoutUnitOperationCompleted(object arg) {
-            if ((this.UpdateContainerQuantityWithoutUnitCompleted != null)) {
+            if ((this.af != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateContainerQuantityWithoutUnitCompleted(this, new UpdateContainerQuantityWithoutUnitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.af(this, new UpdateContainerQuantityWithoutUnitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -521,9 +517,9 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
 
         private void OnConvertToCommonUnitSSOOperationCompleted(object arg) {
-            if ((this.ConvertToCommonUnitSSOCompleted != null)) {
+            if ((this.ag != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ConvertToCommonUnitSSOCompleted(this, new ConvertToCommonUnitSSOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ag(this, new ConvertToCommonUnitSSOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -576,9 +572,9 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
 
         private void OnConvertToCommonUnitOperationCompleted(object arg) {
-            if ((this.ConvertToCommonUnitCompleted != null)) {
+            if ((this.ah != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ConvertToCommonUnitCompleted(this, new ConvertToCommonUnitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ah(this, new ConvertToCommonUnitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -755,10 +755,10 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         /// AsyncCompletedEventArgs carries only Error, Cancelled and UserState.
         /// </summary>
         private void OnGetPermanentRegBatchFromTempIDOperationCompleted(object arg) {
-            if ((this.av != null)) {
+            if ((this.GetPermanentRegBatchFromTempIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // When av is null the call's outcome, including any error, is lost.
-                this.av(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // With no handler attached, the call's outcome, including any error, is lost.
+                this.GetPermanentRegBatchFromTempIDCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

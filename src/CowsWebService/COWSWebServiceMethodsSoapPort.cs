@@ -5,6 +5,56 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
     
     
     public partial class COWSWebServiceMethodsSoapPort : System.Web.Services.Protocols.SoapHttpClientProtocol {
+
+        private GetINVUserSettingsCompletedEventHandler v;
+
+        private CheckLocationGroupSecurityForELNSSOCompletedEventHandler w;
+
+        private CheckLocationGroupSecurityForELNCompletedEventHandler x;
+
+        private CheckContainerGroupSecurityForELNSSOCompletedEventHandler y;
+
+        private CheckContainerGroupSecurityForELNCompletedEventHandler z;
+
+        private GetInvLocationsSSOCompletedEventHandler aa;
+
+        private GetInvLocationsCompletedEventHandler ab;
+
+        private FetchSubstanceHazardsCompletedEventHandler ac;
+
+        private FetchContainerRemainingQuantityCompletedEventHandler ad;
+
+        private UpdateContainerQuantityWithoutUnitSSOCompletedEventHandler ae;
+
+        private UpdateContainerQuantityWithoutUnitCompletedEventHandler af;
+
+        private ConvertToCommonUnitSSOCompletedEventHandler ag;
+
+        private ConvertToCommonUnitCompletedEventHandler ah;
+
+        private CreateContainerSingleClickSSOCompletedEventHandler ai;
+
+        private CreateContainerSingleClickCompletedEventHandler aj;
+
+        private RegTempCompletedEventHandler ak;
+
+        private RegPermCompletedEventHandler al;
+
+        private StructureSearchCompletedEventHandler am;
+
+        private SQLQuestCompletedEventHandler an;
+
+        private RegTempURLCompletedEventHandler ao;
+
+        private RegDetailURLCompletedEventHandler ap;
+
+        private RegEditURLCompletedEventHandler aq;
+
+        private UpdateBatchCompletedEventHandler ar;
+
+        private CreateBatchCompletedEventHandler at;
+
+        private GetPermanentRegBatchFromTempIDAsStringArrayCompletedEventHandler au;
         
         /// <remarks/>
         public event GetINVUserSettingsCompletedEventHandler GetINVUserSettingsCompleted {
