@@ -25,7 +25,7 @@ namespace CowsService
         /// <summary>Answers on 127.0.0.1:port, one request at a time, until the listener stops.</summary>
         public static HttpListener Start(int port)
         {
-            string folder = Path.GetDirectoryName(typeof(Program).Assembly.Location);
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
             listener.Start();
