@@ -128,6 +128,11 @@ namespace LanveTec.CynoVel.InventoryIntegration
                     XmlElement resultElement = ((ENCConnection)Connection).DoCommands(requestDoc);
 
                     string fileName = processResults(resultElement, compoundId);
+                    if (string.IsNullOrEmpty(fileName))
+                    {
+                        System.Windows.Forms.MessageBox.Show("No hazard details were found for the compound with ID: " + compoundId, Host.Name, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+                        return;
+                    }
                     // Turned into a file URL so that the embedded browser loads the local temp
                     // page.
                     fileName = "file://" + fileName;
@@ -282,6 +287,10 @@ namespace LanveTec.CynoVel.InventoryIntegration
             {
                 System.Windows.Forms.MessageBox.Show(customExcptnMsg, "File download", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                 throw;
+            }
+            finally
+            {
+                myWebClient.Dispose();
             }
         }
 
