@@ -5,9 +5,9 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
     public partial class COWSWebServiceMethodsSoapPort : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         private void OnGetINVUserSettingsOperationCompleted(object arg) {
-            if ((this.v != null)) {
+            if ((this.getINVUserSettingsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.v(this, new GetINVUserSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getINVUserSettingsCompleted(this, new GetINVUserSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -51,9 +51,9 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
 
         private void OnCheckLocationGroupSecurityForELNSSOOperationCompleted(object arg) {
-            if ((this.w != null)) {
+            if ((this.checkLocationGroupSecurityForELNSSOCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new CheckLocationGroupSecurityForELNSSOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkLocationGroupSecurityForELNSSOCompleted(this, new CheckLocationGroupSecurityForELNSSOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -100,9 +100,9 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
 
         private void OnCheckLocationGroupSecurityForELNOperationCompleted(object arg) {
-            if ((this.x != null)) {
+            if ((this.checkLocationGroupSecurityForELNCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x(this, new CheckLocationGroupSecurityForELNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkLocationGroupSecurityForELNCompleted(this, new CheckLocationGroupSecurityForELNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -146,9 +146,9 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
 
         private void OnCheckContainerGroupSecurityForELNSSOOperationCompleted(object arg) {
-            if ((this.y != null)) {
+            if ((this.checkContainerGroupSecurityForELNSSOCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y(this, new CheckContainerGroupSecurityForELNSSOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkContainerGroupSecurityForELNSSOCompleted(this, new CheckContainerGroupSecurityForELNSSOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -195,9 +195,9 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
 
         private void OnCheckContainerGroupSecurityForELNOperationCompleted(object arg) {
-            if ((this.z != null)) {
+            if ((this.checkContainerGroupSecurityForELNCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new CheckContainerGroupSecurityForELNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkContainerGroupSecurityForELNCompleted(this, new CheckContainerGroupSecurityForELNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -238,9 +238,9 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
 
         private void OnGetInvLocationsSSOOperationCompleted(object arg) {
-            if ((this.aa != null)) {
+            if ((this.getInvLocationsSSOCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new GetInvLocationsSSOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInvLocationsSSOCompleted(this, new GetInvLocationsSSOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -284,9 +284,9 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
 
         private void OnGetInvLocationsOperationCompleted(object arg) {
-            if ((this.ab != null)) {
+            if ((this.getInvLocationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new GetInvLocationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInvLocationsCompleted(this, new GetInvLocationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -327,9 +327,9 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
 
         private void OnFetchSubstanceHazardsOperationCompleted(object arg) {
-            if ((this.ac != null)) {
+            if ((this.fetchSubstanceHazardsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new FetchSubstanceHazardsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchSubstanceHazardsCompleted(this, new FetchSubstanceHazardsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -370,9 +370,9 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
 
         private void OnFetchContainerRemainingQuantityOperationCompleted(object arg) {
-            if ((this.ad != null)) {
+            if ((this.fetchContainerRemainingQuantityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ad(this, new FetchContainerRemainingQuantityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fetchContainerRemainingQuantityCompleted(this, new FetchContainerRemainingQuantityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -416,9 +416,9 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
 
         private void OnUpdateContainerQuantityWithoutUnitSSOOperationCompleted(object arg) {
-            if ((this.ae != null)) {
+            if ((this.updateContainerQuantityWithoutUnitSSOCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ae(this, new UpdateContainerQuantityWithoutUnitSSOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateContainerQuantityWithoutUnitSSOCompleted(this, new UpdateContainerQuantityWithoutUnitSSOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -465,9 +465,9 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
 
         private void OnUpdateContainerQuantityWithoutUnitOperationCompleted(object arg) {
-            if ((this.af != null)) {
+            if ((this.updateContainerQuantityWithoutUnitCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.af(this, new UpdateContainerQuantityWithoutUnitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateContainerQuantityWithoutUnitCompleted(this, new UpdateContainerQuantityWithoutUnitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -517,9 +517,9 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
 
         private void OnConvertToCommonUnitSSOOperationCompleted(object arg) {
-            if ((this.ag != null)) {
+            if ((this.convertToCommonUnitSSOCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ag(this, new ConvertToCommonUnitSSOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.convertToCommonUnitSSOCompleted(this, new ConvertToCommonUnitSSOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -572,9 +572,9 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
 
         private void OnConvertToCommonUnitOperationCompleted(object arg) {
-            if ((this.ah != null)) {
+            if ((this.convertToCommonUnitCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ah(this, new ConvertToCommonUnitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.convertToCommonUnitCompleted(this, new ConvertToCommonUnitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

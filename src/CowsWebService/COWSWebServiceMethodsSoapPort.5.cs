@@ -26,16 +26,16 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         /// <summary>
         /// This runs through the AsyncOperation that InvokeAsync captured. In a Windows Forms app
         /// started on the UI thread, it therefore runs on that thread, and handlers may touch
-        /// controls directly. When ai is null the result is dropped, including any Error, so a
-        /// failed call passes silently.
+        /// controls directly. When createContainerSingleClickSSOCompleted is null the result is
+        /// dropped, including any Error, so a failed call passes silently.
         /// </summary>
         private void OnCreateContainerSingleClickSSOOperationCompleted(object arg) {
-            if ((this.ai != null)) {
+            if ((this.createContainerSingleClickSSOCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied through unchanged. If Error
                 // is set, reading the typed result on the event args throws instead of returning a
                 // value, so handlers should check Error first.
-                this.ai(this, new CreateContainerSingleClickSSOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createContainerSingleClickSSOCompleted(this, new CreateContainerSingleClickSSOCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -96,13 +96,13 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
         
         /// <summary>
-        /// When aj is null nothing is raised and the outcome of the call is lost, including any
-        /// error.
+        /// When createContainerSingleClickCompleted is null nothing is raised and the outcome of the
+        /// call is lost, including any error.
         /// </summary>
         private void OnCreateContainerSingleClickOperationCompleted(object arg) {
-            if ((this.aj != null)) {
+            if ((this.createContainerSingleClickCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aj(this, new CreateContainerSingleClickCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createContainerSingleClickCompleted(this, new CreateContainerSingleClickCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -164,12 +164,12 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
         
         /// <summary>
-        /// When ak is null the result is discarded.
+        /// When regTempCompleted is null the result is discarded.
         /// </summary>
         private void OnRegTempOperationCompleted(object arg) {
-            if ((this.ak != null)) {
+            if ((this.regTempCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ak(this, new RegTempCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.regTempCompleted(this, new RegTempCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -227,12 +227,12 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
         
         /// <summary>
-        /// When al is null the result is discarded.
+        /// When regPermCompleted is null the result is discarded.
         /// </summary>
         private void OnRegPermOperationCompleted(object arg) {
-            if ((this.al != null)) {
+            if ((this.regPermCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.al(this, new RegPermCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.regPermCompleted(this, new RegPermCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -303,12 +303,12 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
         
         /// <summary>
-        /// When am is null the result is discarded.
+        /// When structureSearchCompleted is null the result is discarded.
         /// </summary>
         private void OnStructureSearchOperationCompleted(object arg) {
-            if ((this.am != null)) {
+            if ((this.structureSearchCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.am(this, new StructureSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.structureSearchCompleted(this, new StructureSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -358,12 +358,12 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
         
         /// <summary>
-        /// When an is null the result is discarded.
+        /// When sqlQuestCompleted is null the result is discarded.
         /// </summary>
         private void OnSQLQuestOperationCompleted(object arg) {
-            if ((this.an != null)) {
+            if ((this.sqlQuestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.an(this, new SQLQuestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sqlQuestCompleted(this, new SQLQuestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -411,12 +411,12 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
         
         /// <summary>
-        /// When ao is null the result is discarded.
+        /// When regTempURLCompleted is null the result is discarded.
         /// </summary>
         private void OnRegTempURLOperationCompleted(object arg) {
-            if ((this.ao != null)) {
+            if ((this.regTempURLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ao(this, new RegTempURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.regTempURLCompleted(this, new RegTempURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -468,12 +468,12 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
         
         /// <summary>
-        /// When ap is null the result is discarded.
+        /// When regDetailURLCompleted is null the result is discarded.
         /// </summary>
         private void OnRegDetailURLOperationCompleted(object arg) {
-            if ((this.ap != null)) {
+            if ((this.regDetailURLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ap(this, new RegDetailURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.regDetailURLCompleted(this, new RegDetailURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -524,12 +524,12 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
         
         /// <summary>
-        /// When aq is null the result is discarded.
+        /// When regEditURLCompleted is null the result is discarded.
         /// </summary>
         private void OnRegEditURLOperationCompleted(object arg) {
-            if ((this.aq != null)) {
+            if ((this.regEditURLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aq(this, new RegEditURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.regEditURLCompleted(this, new RegEditURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -583,12 +583,12 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
         
         /// <summary>
-        /// When ar is null the result is discarded.
+        /// When updateBatchCompleted is null the result is discarded.
         /// </summary>
         private void OnUpdateBatchOperationCompleted(object arg) {
-            if ((this.ar != null)) {
+            if ((this.updateBatchCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ar(this, new UpdateBatchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateBatchCompleted(this, new UpdateBatchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -640,12 +640,12 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
         
         /// <summary>
-        /// When at is null the result is discarded.
+        /// When createBatchCompleted is null the result is discarded.
         /// </summary>
         private void OnCreateBatchOperationCompleted(object arg) {
-            if ((this.at != null)) {
+            if ((this.createBatchCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.at(this, new CreateBatchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createBatchCompleted(this, new CreateBatchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -697,12 +697,12 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
         }
         
         /// <summary>
-        /// When au is null the result is discarded.
+        /// When getPermanentRegBatchFromTempIDAsStringArrayCompleted is null the result is discarded.
         /// </summary>
         private void OnGetPermanentRegBatchFromTempIDAsStringArrayOperationCompleted(object arg) {
-            if ((this.au != null)) {
+            if ((this.getPermanentRegBatchFromTempIDAsStringArrayCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new GetPermanentRegBatchFromTempIDAsStringArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPermanentRegBatchFromTempIDAsStringArrayCompleted(this, new GetPermanentRegBatchFromTempIDAsStringArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -6,226 +6,226 @@ namespace LanveTec.CynoVel.InventoryIntegration.CowsWebService {
     
     public partial class COWSWebServiceMethodsSoapPort : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
-        private GetINVUserSettingsCompletedEventHandler v;
+        private GetINVUserSettingsCompletedEventHandler getINVUserSettingsCompleted;
 
-        private CheckLocationGroupSecurityForELNSSOCompletedEventHandler w;
+        private CheckLocationGroupSecurityForELNSSOCompletedEventHandler checkLocationGroupSecurityForELNSSOCompleted;
 
-        private CheckLocationGroupSecurityForELNCompletedEventHandler x;
+        private CheckLocationGroupSecurityForELNCompletedEventHandler checkLocationGroupSecurityForELNCompleted;
 
-        private CheckContainerGroupSecurityForELNSSOCompletedEventHandler y;
+        private CheckContainerGroupSecurityForELNSSOCompletedEventHandler checkContainerGroupSecurityForELNSSOCompleted;
 
-        private CheckContainerGroupSecurityForELNCompletedEventHandler z;
+        private CheckContainerGroupSecurityForELNCompletedEventHandler checkContainerGroupSecurityForELNCompleted;
 
-        private GetInvLocationsSSOCompletedEventHandler aa;
+        private GetInvLocationsSSOCompletedEventHandler getInvLocationsSSOCompleted;
 
-        private GetInvLocationsCompletedEventHandler ab;
+        private GetInvLocationsCompletedEventHandler getInvLocationsCompleted;
 
-        private FetchSubstanceHazardsCompletedEventHandler ac;
+        private FetchSubstanceHazardsCompletedEventHandler fetchSubstanceHazardsCompleted;
 
-        private FetchContainerRemainingQuantityCompletedEventHandler ad;
+        private FetchContainerRemainingQuantityCompletedEventHandler fetchContainerRemainingQuantityCompleted;
 
-        private UpdateContainerQuantityWithoutUnitSSOCompletedEventHandler ae;
+        private UpdateContainerQuantityWithoutUnitSSOCompletedEventHandler updateContainerQuantityWithoutUnitSSOCompleted;
 
-        private UpdateContainerQuantityWithoutUnitCompletedEventHandler af;
+        private UpdateContainerQuantityWithoutUnitCompletedEventHandler updateContainerQuantityWithoutUnitCompleted;
 
-        private ConvertToCommonUnitSSOCompletedEventHandler ag;
+        private ConvertToCommonUnitSSOCompletedEventHandler convertToCommonUnitSSOCompleted;
 
-        private ConvertToCommonUnitCompletedEventHandler ah;
+        private ConvertToCommonUnitCompletedEventHandler convertToCommonUnitCompleted;
 
-        private CreateContainerSingleClickSSOCompletedEventHandler ai;
+        private CreateContainerSingleClickSSOCompletedEventHandler createContainerSingleClickSSOCompleted;
 
-        private CreateContainerSingleClickCompletedEventHandler aj;
+        private CreateContainerSingleClickCompletedEventHandler createContainerSingleClickCompleted;
 
-        private RegTempCompletedEventHandler ak;
+        private RegTempCompletedEventHandler regTempCompleted;
 
-        private RegPermCompletedEventHandler al;
+        private RegPermCompletedEventHandler regPermCompleted;
 
-        private StructureSearchCompletedEventHandler am;
+        private StructureSearchCompletedEventHandler structureSearchCompleted;
 
-        private SQLQuestCompletedEventHandler an;
+        private SQLQuestCompletedEventHandler sqlQuestCompleted;
 
-        private RegTempURLCompletedEventHandler ao;
+        private RegTempURLCompletedEventHandler regTempURLCompleted;
 
-        private RegDetailURLCompletedEventHandler ap;
+        private RegDetailURLCompletedEventHandler regDetailURLCompleted;
 
-        private RegEditURLCompletedEventHandler aq;
+        private RegEditURLCompletedEventHandler regEditURLCompleted;
 
-        private UpdateBatchCompletedEventHandler ar;
+        private UpdateBatchCompletedEventHandler updateBatchCompleted;
 
-        private CreateBatchCompletedEventHandler at;
+        private CreateBatchCompletedEventHandler createBatchCompleted;
 
-        private GetPermanentRegBatchFromTempIDAsStringArrayCompletedEventHandler au;
+        private GetPermanentRegBatchFromTempIDAsStringArrayCompletedEventHandler getPermanentRegBatchFromTempIDAsStringArrayCompleted;
         
         /// <remarks/>
         public event GetINVUserSettingsCompletedEventHandler GetINVUserSettingsCompleted {
             // Subscribing the same handler twice makes it run twice per completion, and adding
             // null changes nothing.
-            add { v += value; }
+            add { getINVUserSettingsCompleted += value; }
             // Removing a handler drops only its last added instance; removing one never added, or
             // null, changes nothing.
-            remove { v -= value; }
+            remove { getINVUserSettingsCompleted -= value; }
         }
         
         /// <remarks/>
         public event CheckLocationGroupSecurityForELNSSOCompletedEventHandler CheckLocationGroupSecurityForELNSSOCompleted {
             // Each event keeps its own list, so the SSO and non-SSO security checks need separate
             // subscriptions.
-            add { w += value; }
-            remove { w -= value; }
+            add { checkLocationGroupSecurityForELNSSOCompleted += value; }
+            remove { checkLocationGroupSecurityForELNSSOCompleted -= value; }
         }
         
         /// <remarks/>
         public event CheckLocationGroupSecurityForELNCompletedEventHandler CheckLocationGroupSecurityForELNCompleted {
-            add { x += value; }
-            remove { x -= value; }
+            add { checkLocationGroupSecurityForELNCompleted += value; }
+            remove { checkLocationGroupSecurityForELNCompleted -= value; }
         }
         
         /// <remarks/>
         public event CheckContainerGroupSecurityForELNSSOCompletedEventHandler CheckContainerGroupSecurityForELNSSOCompleted {
             // The container check has SSO and non-SSO forms like the location check, and a handler
             // on one never hears the other.
-            add { y += value; }
-            remove { y -= value; }
+            add { checkContainerGroupSecurityForELNSSOCompleted += value; }
+            remove { checkContainerGroupSecurityForELNSSOCompleted -= value; }
         }
         
         /// <remarks/>
         public event CheckContainerGroupSecurityForELNCompletedEventHandler CheckContainerGroupSecurityForELNCompleted {
-            add { z += value; }
-            remove { z -= value; }
+            add { checkContainerGroupSecurityForELNCompleted += value; }
+            remove { checkContainerGroupSecurityForELNCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetInvLocationsSSOCompletedEventHandler GetInvLocationsSSOCompleted {
             // Handlers on the SSO locations event are not called when the non-SSO locations call
             // completes, and the reverse.
-            add { aa += value; }
-            remove { aa -= value; }
+            add { getInvLocationsSSOCompleted += value; }
+            remove { getInvLocationsSSOCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetInvLocationsCompletedEventHandler GetInvLocationsCompleted {
-            add { ab += value; }
-            remove { ab -= value; }
+            add { getInvLocationsCompleted += value; }
+            remove { getInvLocationsCompleted -= value; }
         }
         
         /// <remarks/>
         public event FetchSubstanceHazardsCompletedEventHandler FetchSubstanceHazardsCompleted {
             // Handlers stay attached until removed, so one subscription can hear every later
             // hazard fetch made through this proxy.
-            add { ac += value; }
-            remove { ac -= value; }
+            add { fetchSubstanceHazardsCompleted += value; }
+            remove { fetchSubstanceHazardsCompleted -= value; }
         }
         
         /// <remarks/>
         public event FetchContainerRemainingQuantityCompletedEventHandler FetchContainerRemainingQuantityCompleted {
-            add { ad += value; }
-            remove { ad -= value; }
+            add { fetchContainerRemainingQuantityCompleted += value; }
+            remove { fetchContainerRemainingQuantityCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateContainerQuantityWithoutUnitSSOCompletedEventHandler UpdateContainerQuantityWithoutUnitSSOCompleted {
             // Updating a quantity through the SSO and non-SSO calls raises two separate events, so
             // a listener for both must subscribe twice.
-            add { ae += value; }
-            remove { ae -= value; }
+            add { updateContainerQuantityWithoutUnitSSOCompleted += value; }
+            remove { updateContainerQuantityWithoutUnitSSOCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateContainerQuantityWithoutUnitCompletedEventHandler UpdateContainerQuantityWithoutUnitCompleted {
-            add { af += value; }
-            remove { af -= value; }
+            add { updateContainerQuantityWithoutUnitCompleted += value; }
+            remove { updateContainerQuantityWithoutUnitCompleted -= value; }
         }
         
         /// <remarks/>
         public event ConvertToCommonUnitSSOCompletedEventHandler ConvertToCommonUnitSSOCompleted {
             // The unit conversion events follow the same add and remove rules, one list per call
             // form.
-            add { ag += value; }
-            remove { ag -= value; }
+            add { convertToCommonUnitSSOCompleted += value; }
+            remove { convertToCommonUnitSSOCompleted -= value; }
         }
         
         /// <remarks/>
         public event ConvertToCommonUnitCompletedEventHandler ConvertToCommonUnitCompleted {
-            add { ah += value; }
-            remove { ah -= value; }
+            add { convertToCommonUnitCompleted += value; }
+            remove { convertToCommonUnitCompleted -= value; }
         }
         
         /// <remarks/>
         public event CreateContainerSingleClickSSOCompletedEventHandler CreateContainerSingleClickSSOCompleted {
             // Container creation, like the calls above, has separate SSO and non-SSO completion
             // lists.
-            add { ai += value; }
-            remove { ai -= value; }
+            add { createContainerSingleClickSSOCompleted += value; }
+            remove { createContainerSingleClickSSOCompleted -= value; }
         }
         
         /// <remarks/>
         public event CreateContainerSingleClickCompletedEventHandler CreateContainerSingleClickCompleted {
-            add { aj += value; }
-            remove { aj -= value; }
+            add { createContainerSingleClickCompleted += value; }
+            remove { createContainerSingleClickCompleted -= value; }
         }
         
         /// <remarks/>
         public event RegTempCompletedEventHandler RegTempCompleted {
             // Temporary and permanent registration complete through different events, and a
             // handler on one is not told about the other.
-            add { ak += value; }
-            remove { ak -= value; }
+            add { regTempCompleted += value; }
+            remove { regTempCompleted -= value; }
         }
         
         /// <remarks/>
         public event RegPermCompletedEventHandler RegPermCompleted {
-            add { al += value; }
-            remove { al -= value; }
+            add { regPermCompleted += value; }
+            remove { regPermCompleted -= value; }
         }
         
         /// <remarks/>
         public event StructureSearchCompletedEventHandler StructureSearchCompleted {
-            add { am += value; }
-            remove { am -= value; }
+            add { structureSearchCompleted += value; }
+            remove { structureSearchCompleted -= value; }
         }
         
         /// <remarks/>
         public event SQLQuestCompletedEventHandler SQLQuestCompleted {
-            add { an += value; }
-            remove { an -= value; }
+            add { sqlQuestCompleted += value; }
+            remove { sqlQuestCompleted -= value; }
         }
         
         /// <remarks/>
         public event RegTempURLCompletedEventHandler RegTempURLCompleted {
-            add { ao += value; }
-            remove { ao -= value; }
+            add { regTempURLCompleted += value; }
+            remove { regTempURLCompleted -= value; }
         }
         
         /// <remarks/>
         public event RegDetailURLCompletedEventHandler RegDetailURLCompleted {
-            add { ap += value; }
-            remove { ap -= value; }
+            add { regDetailURLCompleted += value; }
+            remove { regDetailURLCompleted -= value; }
         }
         
         /// <remarks/>
         public event RegEditURLCompletedEventHandler RegEditURLCompleted {
-            add { aq += value; }
-            remove { aq -= value; }
+            add { regEditURLCompleted += value; }
+            remove { regEditURLCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateBatchCompletedEventHandler UpdateBatchCompleted {
-            add { ar += value; }
-            remove { ar -= value; }
+            add { updateBatchCompleted += value; }
+            remove { updateBatchCompleted -= value; }
         }
         
         /// <remarks/>
         public event CreateBatchCompletedEventHandler CreateBatchCompleted {
             // Batch creation and batch update have separate lists, so one handler must be added to
             // both to hear both.
-            add { at += value; }
-            remove { at -= value; }
+            add { createBatchCompleted += value; }
+            remove { createBatchCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetPermanentRegBatchFromTempIDAsStringArrayCompletedEventHandler GetPermanentRegBatchFromTempIDAsStringArrayCompleted {
-            add { au += value; }
-            remove { au -= value; }
+            add { getPermanentRegBatchFromTempIDAsStringArrayCompleted += value; }
+            remove { getPermanentRegBatchFromTempIDAsStringArrayCompleted -= value; }
         }
     }
 }
