@@ -83,8 +83,8 @@ namespace LanveTec.CynoVel.InventoryIntegration
 
                 // Hazards-count links can come from a table grid cell or from a property-list
                 // instance; both are matched by the configured HazardsCount name.
-                if ((e.Source is LanveTec.ENStandard.Grid.TableCell && ((LanveTec.ENStandard.Grid.GridCell)(LanveTec.ENStandard.Grid.TableCell)e.Source).Name.Equals(ConfigObj.HazardsCount))
-                    || (e.Source is LanveTec.ENStandard.Grid.PropertyInstance && ((LanveTec.ENStandard.Grid.GridCell)(LanveTec.ENStandard.Grid.PropertyInstance)e.Source).Name.Equals(ConfigObj.HazardsCount)))
+                if ((e.Source is LanveTec.ENStandard.Grid.TableCell && ((LanveTec.ENStandard.Grid.TableCell)e.Source).Name.Equals(ConfigObj.HazardsCount))
+                    || (e.Source is LanveTec.ENStandard.Grid.PropertyInstance && ((LanveTec.ENStandard.Grid.PropertyInstance)e.Source).Name.Equals(ConfigObj.HazardsCount)))
                 {
                     // Set before the lookups, so every early return below still suppresses the
                     // default navigation.
@@ -95,9 +95,9 @@ namespace LanveTec.CynoVel.InventoryIntegration
                     {
                         // The compound id is read from the same row as the clicked cell, through
                         // the configured CompoundID column.
-                        LanveTec.ENStandard.Grid.TableProperty tp = ((TableSectionCell)((LanveTec.ENStandard.Grid.GridCell)(LanveTec.ENStandard.Grid.TableCell)e.Source).SectionCell.Tag).Properties[ConfigObj.CompoundID] as LanveTec.ENStandard.Grid.TableProperty;
+                        LanveTec.ENStandard.Grid.TableProperty tp = ((TableSectionCell)((LanveTec.ENStandard.Grid.TableCell)e.Source).SectionCell.Tag).Properties[ConfigObj.CompoundID] as LanveTec.ENStandard.Grid.TableProperty;
 
-                        LanveTec.ENStandard.Grid.TableRow tr = (LanveTec.ENStandard.Grid.TableRow)((DataGridCell)(LanveTec.ENStandard.Grid.TableCell)e.Source).Row;
+                        LanveTec.ENStandard.Grid.TableRow tr = (LanveTec.ENStandard.Grid.TableRow)((LanveTec.ENStandard.Grid.TableCell)e.Source).Row;
 
                         LanveTec.ENStandard.Grid.TableCell tc = tr.TableCells[tp];
                         
@@ -109,7 +109,7 @@ namespace LanveTec.CynoVel.InventoryIntegration
                     }
                     else if (e.Source is LanveTec.ENStandard.Grid.PropertyInstance)
                     {
-                        LanveTec.ENStandard.Grid.PropertyInstance pi = ((PropertyListCell)((LanveTec.ENStandard.Grid.GridCell)(LanveTec.ENStandard.Grid.PropertyInstance)e.Source).SectionCell.Tag).PropertyInstances[ConfigObj.CompoundID];
+                        LanveTec.ENStandard.Grid.PropertyInstance pi = ((PropertyListCell)((LanveTec.ENStandard.Grid.PropertyInstance)e.Source).SectionCell.Tag).PropertyInstances[ConfigObj.CompoundID];
                         if (pi.Value == null || string.IsNullOrEmpty(compoundId = pi.Value.ToString()))
                         {
                             System.Windows.Forms.MessageBox.Show("Could not find substance's Compound Id for fetching hazard details", Host.Name, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
@@ -418,14 +418,12 @@ namespace LanveTec.CynoVel.InventoryIntegration
         private XmlElement callWebMethod(XmlElement verbNode, XmlDocument resultDoc)
         {
             XmlElement resultElement = resultDoc.CreateElement("result");
-            string wsdlPath = ConfigObj.WsdlPath;
-            string fileContents = string.Empty;
 
             CowsWebService.COWSWebServiceMethodsSoapPort service = new CowsWebService.COWSWebServiceMethodsSoapPort();
             service.Url = ConfigObj.WsdlPath;
 
             string compoundId = verbNode.GetAttribute(FetchSubstanceHazards.compoundId);
-            fileContents = service.FetchSubstanceHazards(compoundId);
+            string fileContents = service.FetchSubstanceHazards(compoundId);
             XmlDocument responseDoc = new XmlDocument();
             // The service reply must be well-formed XML; a parse failure propagates to the caller.
             responseDoc.LoadXml(fileContents);
@@ -510,7 +508,7 @@ namespace LanveTec.CynoVel.InventoryIntegration
 
                 ENCSection section = (ENCSection)sectionView.SelectedSection;
                 // Only the section selected at the first call gets its property grid fields wired.
-                foreach (LanveTec.ENFramework.IField field in ((ISection)section).SectionConfiguration.Fields)
+                foreach (LanveTec.ENFramework.IField field in section.SectionConfiguration.Fields)
                 {
                     if (field.Tag is LanveTec.ENStandard.Grid.PropertyGridField)
                     {
