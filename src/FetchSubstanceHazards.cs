@@ -213,7 +213,7 @@ namespace LanveTec.CynoVel.InventoryIntegration
         /// Builds one HazardDetails from one Hazards node. It downloads a symbol only for the
         /// "Hazards" and "GHS Hazard" groups.
         /// </summary>
-        private void identifyHazards(ref List<HazardDetails> harzards, string text, string hazardDataType, string symbolLink)
+        private void identifyHazards(ref List<HazardDetails> hazards, string text, string hazardDataType, string symbolLink)
         {
             Uri uri = new Uri(ConfigObj.WsdlPath);
             var urlBase = uri.Scheme + "://" + ConfigObj.CoeAppServerName + ":" + uri.Port;
@@ -241,7 +241,7 @@ namespace LanveTec.CynoVel.InventoryIntegration
             {
                 hazard.hazardSymbolLink = string.Empty;
             }
-            harzards.Add(hazard);
+            hazards.Add(hazard);
         }
 
         /// <summary>
@@ -250,7 +250,7 @@ namespace LanveTec.CynoVel.InventoryIntegration
         /// </summary>
         private List<HazardDetails> prepareHazardInfoList(XmlNodeList hazardsList)
         {
-            List<HazardDetails> harzards = new List<HazardDetails>();
+            List<HazardDetails> hazards = new List<HazardDetails>();
 
             foreach (XmlNode hazardNode in hazardsList)
             {
@@ -262,10 +262,10 @@ namespace LanveTec.CynoVel.InventoryIntegration
                 {
                     string hazardInfoText = customFieldHazardsNode.InnerText.Trim();
                     string symbolLink = (symbolLinkNode != null) ? symbolLinkNode.InnerText.Trim() : string.Empty;
-                    identifyHazards(ref harzards, hazardInfoText, hazardDataType, symbolLink);
+                    identifyHazards(ref hazards, hazardInfoText, hazardDataType, symbolLink);
                 }
             }
-            return harzards;
+            return hazards;
         }
 
         /// <summary>
