@@ -141,7 +141,7 @@ namespace LanveTec.ENStandard.Grid
         }
     }
 
-    public class GridCell : DataGridCell
+    public class GridCell
     {
         public GridCell(string name, ISectionCell sectionCell)
         {
@@ -207,6 +207,9 @@ namespace LanveTec.ENStandard.Grid
         {
             Row = row;
         }
+
+        /// <summary>The row that the cell is in: its TableRow.</summary>
+        public object Row { get; }
     }
 
     public class TableRow
@@ -242,14 +245,5 @@ namespace LanveTec.ENStandard.Grid
             }
             return row;
         }
-    }
-}
-
-namespace LanveTec
-{
-    /// <summary>A cell of the grid control; a table cell's Row is its TableRow.</summary>
-    public class DataGridCell
-    {
-        public object Row { get; protected set; }
     }
 }
