@@ -1,4 +1,4 @@
-// The start of the add-in: a short program that does the notebook host's part, through the host
+// A short program that runs the add-in: it does the notebook host's part, through the host
 // stand-in in stubs/ENFramework, and no more.
 // Usage: mono Example.exe [--properties] [addin.xml] [ID=COUNT ...]
 using System;
